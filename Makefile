@@ -11,6 +11,7 @@ src/bin/Site.dll: src/*.cs src/bin/AjaxControlToolkit.dll
 
 run: all
 	trap 'kill 0' EXIT; \
+	PYTHONUNBUFFERED=1 aiosmtpd -n -l 127.0.0.1:2525 & \
 	fastcgi-mono-server4 /applications=/:$(CURDIR)/src /socket=tcp:127.0.0.1:9000 & \
 	nginx -p $(CURDIR) -c nginx.conf
 

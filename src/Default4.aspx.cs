@@ -23,10 +23,6 @@ public partial class Default4 : System.Web.UI.Page
         mail.Body = "Sender Name: " + HttpUtility.HtmlEncode(textName.Text) + "<br><br>Sender Email: " + HttpUtility.HtmlEncode(textEmail.Text) + "<br><br>Phone No: " + HttpUtility.HtmlEncode(textNo.Text) + "<br><br>Address: " + HttpUtility.HtmlEncode(textAdd.Text) + "<br><br>Date Of Travel: " + HttpUtility.HtmlEncode(textDate.Text) + "<br><br>No of Days: " + HttpUtility.HtmlEncode(textNod.Text) + "<br><br>No of Persons: Adult- " + HttpUtility.HtmlEncode(ad.Text) + "  Children- " + HttpUtility.HtmlEncode(ch.Text) + "<br><br>Package Detail: " + HttpUtility.HtmlEncode(textDet.Text);
         mail.IsBodyHtml = true;
         SmtpClient smtp = new SmtpClient();
-        smtp.Host = "smtp.gmail.com";
-        smtp.Port = 587;
-        smtp.EnableSsl = true;
-        smtp.Credentials = new System.Net.NetworkCredential("bookings@travel-agency.example", "YOUR_SMTP_PASSWORD");
    
         smtp.Send(mail);
         Label1.Text = "Thanks for ur Enquiry. We will Contact you Soon!!!";

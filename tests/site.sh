@@ -31,6 +31,11 @@ check home "$(curl -s $u/; curl -s -o /dev/null -o /dev/null -w '%{content_type}
 check default2 "$(curl -s $u/default2.aspx)" '<title>Travel Agency</title>'
 check calendar "$(curl -s $u/Default4.aspx)" "getElementById\('textDate'\)\.type = 'date'"
 check reset "$(post Button2=Reset "${filled[@]}")" "${empty[@]}"
+check enquiry "$(post Button1=Submit "${filled[@]}"; cat $log)" 'Thanks for ur Enquiry' "${empty[@]}" \
+    'From: bookings@travel-agency\.example' 'To: enquiries@travel-agency\.example' 'Subject: Alps tour' \
+    "Sender Name: Ann &amp; O&#39;Hara<br><br>Sender Email: ann@example\.com<br><br>Phone No: 5550101<br><br>Address: 1 Hill Road<br><br>Date Of Travel: 2027-01-15<br><br>No of Days: 7<br><br>No of Persons: Adult- 2  Children- 1<br><br>Package Detail: Alps tour"
+check validation "$(post Button1=Submit "textAdd=1 Hill Road" textNo=5550101 textEmail=ann.example.com)" \
+    'Please enter your name' 'Please enter a valid email' '!Please enter your (address|phone|email)'
 
 [ $fail = 0 ] || cat $log
 echo "$pass passed, $fail failed"
