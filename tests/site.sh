@@ -2,7 +2,7 @@
 # Uses the site as a browser would, through `make run`.
 u=http://127.0.0.1:8080 pass=0 fail=0 log=$(mktemp)
 setsid make run >$log 2>&1 & group=$!
-trap 'kill -- -$group; wait $group; while kill -0 -$group 2>/dev/null; do sleep 1; done' EXIT
+trap 'kill -- -$group; wait $group; while kill -0 -$group 2>/dev/null; do sleep 1; done; rm $log' EXIT
 for i in $(seq 120); do curl -sf -o /dev/null $u/ && break; sleep 1; done
 
 check() { # check NAME TEXT PATTERN...: TEXT matches each PATTERN, or none that starts with !
