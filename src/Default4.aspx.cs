@@ -22,9 +22,7 @@ public partial class Default4 : System.Web.UI.Page
         mail.Subject = textDet.Text;
         mail.Body = "Sender Name: " + HttpUtility.HtmlEncode(textName.Text) + "<br><br>Sender Email: " + HttpUtility.HtmlEncode(textEmail.Text) + "<br><br>Phone No: " + HttpUtility.HtmlEncode(textNo.Text) + "<br><br>Address: " + HttpUtility.HtmlEncode(textAdd.Text) + "<br><br>Date Of Travel: " + HttpUtility.HtmlEncode(textDate.Text) + "<br><br>No of Days: " + HttpUtility.HtmlEncode(textNod.Text) + "<br><br>No of Persons: Adult- " + HttpUtility.HtmlEncode(ad.Text) + "  Children- " + HttpUtility.HtmlEncode(ch.Text) + "<br><br>Package Detail: " + HttpUtility.HtmlEncode(textDet.Text);
         mail.IsBodyHtml = true;
-        SmtpClient smtp = new SmtpClient();
-   
-        smtp.Send(mail);
+        new SmtpClient().Send(mail);
         Label1.Text = "Thanks for ur Enquiry. We will Contact you Soon!!!";
         textName.Text = "";
         textEmail.Text = "";
